@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Collections;
+using System.Linq;
 using System.Windows.Forms;
 using System.Globalization;
 
@@ -111,6 +112,8 @@ namespace Aciqra
             {
                 // Both lists are removed at the same index so list positions keep matching comet
                 // entries.
+                String path = Application.StartupPath + "\\data\\Minor.txt";
+                File.WriteAllLines(path, File.ReadAllLines(path).Where((line, n) => n != ComBox.SelectedIndex));
                 comet.RemoveAt(ComBox.SelectedIndex);
                 ComBox.Items.RemoveAt(ComBox.SelectedIndex);
                 ComBox.SelectedIndex = 0;

@@ -126,6 +126,25 @@ namespace Aciqra.Tests
         }
 
         [Fact]
+        public void DeletingABodyTakesItOutOfTheFile()
+        {
+            Open(Halley, Ceres);
+            Pick(0);
+            Click("delbtn");
+            Assert.Equal(new[] { "Ceres", "" }, Listed());
+            Assert.Single(editor.comet);
+
+            Click("savebtn");
+            string[] lines = File.ReadAllLines(file);
+            Assert.Single(lines);
+            Assert.StartsWith("Ceres,", lines[0]);
+
+            editor.Dispose();
+            Open(lines);
+            Assert.Equal(new[] { "Ceres", "" }, Listed());
+        }
+
+        [Fact]
         public void DeleteWithTheBlankRowPickedDoesNothing()
         {
             Open(Ceres);
