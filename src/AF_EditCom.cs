@@ -30,20 +30,20 @@ namespace Aciqra
                 if (body == null)
                     return;
                 namebox.Text = body.name;
-                Nbox.Text = body.N.ToString();
+                Nbox.Text = body.N.ToString(CultureInfo.InvariantCulture);
                 // The list shows perihelion distance computed as a*(1-e); for a = 2.5 and e = 0.2
                 // this gives 2.
-                qbox.Text = Convert.ToString(body.a * (1 - body.e));
-                wbox.Text = body.w.ToString();
-                ebox.Text = body.e.ToString();
-                ibox.Text = body.i.ToString();
+                qbox.Text = Convert.ToString(body.a * (1 - body.e), CultureInfo.InvariantCulture);
+                wbox.Text = body.w.ToString(CultureInfo.InvariantCulture);
+                ebox.Text = body.e.ToString(CultureInfo.InvariantCulture);
+                ibox.Text = body.i.ToString(CultureInfo.InvariantCulture);
                 double hour = body.T.Hour;
                 double min = body.T.Minute;
                 double sec = body.T.Second;
                 // Time of day is folded into a fractional day, rounded to 8 places; 06:00:00 on
                 // day 5 gives 5.25. ToTime splits it back into hours, minutes and seconds.
                 double fracDay = Math.Round(body.T.Day + (hour / 24) + (min / (60 * 24)) + (sec / (60 * 60 * 24)), 8);
-                Tbox.Text = body.T.Year + "-" + body.T.Month + "-" + fracDay;
+                Tbox.Text = body.T.Year + "-" + body.T.Month + "-" + fracDay.ToString(CultureInfo.InvariantCulture);
                 // Types are stored 1-based. The sorted list orders them Asteroid, Comet, Other, so
                 // 1, 2 and 3 map to indexes 0, 1 and 2.
                 typebox.SelectedIndex = body.t - 1;
@@ -66,7 +66,7 @@ namespace Aciqra
         {
             // Expects "year-month-day", where day may carry a fraction of a day.
             String[] sTime = time.Split("-".ToCharArray(), 20);
-            double Hour = Convert.ToDouble(sTime[2]) % 1;
+            double Hour = Convert.ToDouble(sTime[2], CultureInfo.InvariantCulture) % 1;
             Hour *= 24;
             int hour = Convert.ToInt32(Math.Truncate(Hour));
             Hour %= 1;
@@ -75,7 +75,7 @@ namespace Aciqra
             Hour %= 1;
             Hour *= 60;
             int sec = Convert.ToInt32(Math.Truncate(Hour));
-            DateTime date = new DateTime(Convert.ToInt32(sTime[0]), Convert.ToInt32(sTime[1]), Convert.ToInt32(Math.Truncate(Convert.ToDouble(sTime[2]))), hour, min, sec);
+            DateTime date = new DateTime(Convert.ToInt32(sTime[0]), Convert.ToInt32(sTime[1]), Convert.ToInt32(Math.Truncate(Convert.ToDouble(sTime[2], CultureInfo.InvariantCulture))), hour, min, sec);
             return date;
         }
 

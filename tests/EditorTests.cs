@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -82,6 +84,26 @@ namespace Aciqra.Tests
             Assert.Equal("2022-12-5.25", Box("Tbox"));
             Assert.Equal("Asteroid", Box("typebox"));
             Assert.Equal(new DateTime(2022, 12, 5, 6, 0, 0), ((Comet)editor.comet[1]).T);
+        }
+
+        [Fact]
+        public void UnderACommaLocaleSavingKeepsTheFileFormat()
+        {
+            // e = 0.5 lets q come back exactly from a * (1 - e).
+            const string Vesta = "Vesta,103.8,2.15,151.2,0.5,7.14,2021-12-26.5,1";
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Open(Vesta);
+                Assert.Equal("2021-12-26.5", Box("Tbox"));
+                Click("savebtn");
+                Assert.Equal(new[] { Vesta }, File.ReadAllLines(file));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]
