@@ -64,7 +64,8 @@ namespace Aciqra
 
         DateTime ToTime(String time)
         {
-            // Expects "year-month-day", where day may carry a fraction of a day.
+            // Expects "year-month-day", where day may carry a fraction of a day. Seconds are rounded
+            // and added last, so 59.99998 carries into the next minute.
             String[] sTime = time.Split("-".ToCharArray(), 20);
             double Hour = Convert.ToDouble(sTime[2], CultureInfo.InvariantCulture) % 1;
             Hour *= 24;
@@ -74,8 +75,8 @@ namespace Aciqra
             int min = Convert.ToInt32(Math.Truncate(Hour));
             Hour %= 1;
             Hour *= 60;
-            int sec = Convert.ToInt32(Math.Truncate(Hour));
-            DateTime date = new DateTime(Convert.ToInt32(sTime[0]), Convert.ToInt32(sTime[1]), Convert.ToInt32(Math.Truncate(Convert.ToDouble(sTime[2], CultureInfo.InvariantCulture))), hour, min, sec);
+            int sec = Convert.ToInt32(Math.Round(Hour));
+            DateTime date = new DateTime(Convert.ToInt32(sTime[0]), Convert.ToInt32(sTime[1]), Convert.ToInt32(Math.Truncate(Convert.ToDouble(sTime[2], CultureInfo.InvariantCulture))), hour, min, 0).AddSeconds(sec);
             return date;
         }
 
