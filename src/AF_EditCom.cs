@@ -89,11 +89,15 @@ namespace Aciqra
             char[] sep = s.ToCharArray();
             NumberFormatInfo format = new NumberFormatInfo();
             format.NumberDecimalSeparator = ".";
-            while (r.Peek() >= 0)
+            // Disposing closes the file even when a line fails to parse.
+            using (r)
             {
-                String[] line = r.ReadLine().Split(sep, 20);
-                DateTime date = ToTime(line[6]);
-                comet.Add(new Comet(line[0], Convert.ToDouble(line[1], format), Convert.ToDouble(line[2], format), Convert.ToDouble(line[3], format), Convert.ToDouble(line[4], format), Convert.ToDouble(line[5], format), date, Convert.ToInt32(line[7], format)));
+                while (r.Peek() >= 0)
+                {
+                    String[] line = r.ReadLine().Split(sep, 20);
+                    DateTime date = ToTime(line[6]);
+                    comet.Add(new Comet(line[0], Convert.ToDouble(line[1], format), Convert.ToDouble(line[2], format), Convert.ToDouble(line[3], format), Convert.ToDouble(line[4], format), Convert.ToDouble(line[5], format), date, Convert.ToInt32(line[7], format)));
+                }
             }
             foreach (Comet body in comet)
             {
@@ -104,7 +108,6 @@ namespace Aciqra
             // The trailing blank item stands for a new entry, so its index equals comet.Count.
             ComBox.Items.Add("");
             ComBox.SelectedIndex = 0;
-            r.Close();
         }
 
         void DelComet(object sender, EventArgs e)
