@@ -14,25 +14,24 @@ namespace Aciqra
             // Sidereal time is in hours and RA is in degrees, so 15 degrees per hour gives the
             // hour angle. For example, 2 h at RA 10 gives 20.
             double ha = sidtime * 15 - RA;
-            // Holds pi. Every "* deg / 180" turns degrees into radians.
-            double deg = Math.PI;
+            // Every "* Math.PI / 180" turns degrees into radians.
             double az2 = 0;
             double temp = 0;
 
-            a = Math.Asin(Math.Sin(Dec * deg / 180) * Math.Sin(lat * deg / 180) + Math.Cos(Dec * deg / 180) * Math.Cos(lat * deg / 180) * Math.Cos(ha * deg / 180)) * 180 / deg;
+            a = Math.Asin(Math.Sin(Dec * Math.PI / 180) * Math.Sin(lat * Math.PI / 180) + Math.Cos(Dec * Math.PI / 180) * Math.Cos(lat * Math.PI / 180) * Math.Cos(ha * Math.PI / 180)) * 180 / Math.PI;
 
             // The tiny offset keeps the divisor from being zero when altitude is exactly 90.
-            temp = (-Math.Sin(Dec * deg / 180) * Math.Cos(lat * deg / 180) + Math.Sin(lat * deg / 180) * Math.Cos(Dec * deg / 180) 
-                * Math.Cos(ha * deg / 180)) / Math.Sin((90 - a + 0.0000001) * deg / 180);
+            temp = (-Math.Sin(Dec * Math.PI / 180) * Math.Cos(lat * Math.PI / 180) + Math.Sin(lat * Math.PI / 180) * Math.Cos(Dec * Math.PI / 180) 
+                * Math.Cos(ha * Math.PI / 180)) / Math.Sin((90 - a + 0.0000001) * Math.PI / 180);
             // Rounding can push the ratio just past ±1, and then Acos would return NaN.
             if (temp > 1) { temp = 1; }
             if (temp < -1) { temp = -1; }
-            A = Math.Acos(temp) * 180 / deg; 
+            A = Math.Acos(temp) * 180 / Math.PI; 
 
-            temp = Math.Sin(ha * deg / 180) * Math.Cos(Dec * deg / 180) / Math.Sin((90 - a) * deg / 180);
+            temp = Math.Sin(ha * Math.PI / 180) * Math.Cos(Dec * Math.PI / 180) / Math.Sin((90 - a) * Math.PI / 180);
             if (temp > 1) { temp = 1; }
             if (temp < -1) { temp = -1; }
-            az2 = Math.Asin(temp) * 180 / deg;
+            az2 = Math.Asin(temp) * 180 / Math.PI;
             
             // Acos only gives 0..180. The sine-based az2 tells which half the azimuth is in.
             if (Math.Round(A - az2, 3) == 180) { A = -az2; }
@@ -46,26 +45,25 @@ namespace Aciqra
             sidtime = sidtime * 15;
             // The offset keeps Sin(lat) nonzero for the divisor below when the latitude is 0.
             lat += 0.0001;
-            double deg = Math.PI;
             double ha = 0;
             double temp = 0;
 
-            temp = (Math.Cos((a - 90) * deg / 180) * Math.Sin(lat * deg / 180) - Math.Sin((a - 90) * deg / 180) * Math.Cos(lat * deg / 180) * Math.Cos(A * deg / 180));
+            temp = (Math.Cos((a - 90) * Math.PI / 180) * Math.Sin(lat * Math.PI / 180) - Math.Sin((a - 90) * Math.PI / 180) * Math.Cos(lat * Math.PI / 180) * Math.Cos(A * Math.PI / 180));
             if (temp > 1) { temp = 1; }
             if (temp < -1) { temp = -1; }
-            Dec = Math.Asin(temp) * 180 / deg;
+            Dec = Math.Asin(temp) * 180 / Math.PI;
 
-            temp = (Math.Sin((a - 90) * deg / 180) * Math.Sin(A * deg / 180)) / Math.Cos(Dec * deg / 180);
+            temp = (Math.Sin((a - 90) * Math.PI / 180) * Math.Sin(A * Math.PI / 180)) / Math.Cos(Dec * Math.PI / 180);
             if (temp > 1) { temp = 1; }
             if (temp < -1) { temp = -1; }
             // Adding 360 keeps the operand nonnegative, because C# % keeps the sign of the
             // dividend.
-            ha = (sidtime - Math.Asin(temp) * 180 / deg + 360) % 360;
+            ha = (sidtime - Math.Asin(temp) * 180 / Math.PI + 360) % 360;
 
-            temp = (Math.Cos(A * deg / 180) * Math.Sin((a - 90) * deg / 180) + Math.Sin(Dec * deg / 180) * Math.Cos(lat * deg / 180)) / (Math.Sin(lat * deg / 180) * Math.Cos(Dec * deg / 180));
+            temp = (Math.Cos(A * Math.PI / 180) * Math.Sin((a - 90) * Math.PI / 180) + Math.Sin(Dec * Math.PI / 180) * Math.Cos(lat * Math.PI / 180)) / (Math.Sin(lat * Math.PI / 180) * Math.Cos(Dec * Math.PI / 180));
             if (temp > 1) { temp = 1; }
             if (temp < -1) { temp = -1; }
-            RA = sidtime - Math.Acos(temp) * 180 / deg;
+            RA = sidtime - Math.Acos(temp) * 180 / Math.PI;
 
             double t = (ha - RA + 360) % 360;
 
