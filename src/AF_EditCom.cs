@@ -85,8 +85,7 @@ namespace Aciqra
             // Cleared because SaveCom calls this again to reload after writing.
             comet.Clear();
             StreamReader r = new StreamReader(Application.StartupPath + "\\data\\Minor.txt");
-            String s = ",";
-            char[] sep = s.ToCharArray();
+            char[] sep = ",".ToCharArray();
             NumberFormatInfo format = new NumberFormatInfo();
             format.NumberDecimalSeparator = ".";
             // Disposing closes the file even when a line fails to parse.
@@ -132,8 +131,7 @@ namespace Aciqra
             if (ComBox.SelectedIndex == comet.Count)
             {
                 StreamWriter w = new StreamWriter(Application.StartupPath + "\\data\\Minor.txt", true);
-                double typeNum = typebox.SelectedIndex + 1;
-                w.WriteLine(namebox.Text + "," + Nbox.Text + "," + qbox.Text + "," + wbox.Text + "," + ebox.Text + "," + ibox.Text + "," + Tbox.Text + "," + typeNum);
+                w.WriteLine(namebox.Text + "," + Nbox.Text + "," + qbox.Text + "," + wbox.Text + "," + ebox.Text + "," + ibox.Text + "," + Tbox.Text + "," + (typebox.SelectedIndex + 1));
                 w.Close();
                 comet.Add(new Comet(namebox.Text, Convert.ToDouble(Nbox.Text), Convert.ToDouble(qbox.Text), Convert.ToDouble(wbox.Text), Convert.ToDouble(ebox.Text), Convert.ToDouble(ibox.Text), ToTime(Tbox.Text), (typebox.SelectedIndex + 1)));
                 ComBox.Items.Add("");
